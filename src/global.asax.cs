@@ -1,0 +1,6 @@
+namespace ASP {
+    
+    
+    public class global_asax : global::System.Web.HttpApplication {
+    }
+}
